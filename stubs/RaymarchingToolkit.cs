@@ -1,0 +1,7 @@
+// Plain stand-in for the Raymarching Toolkit asset.
+namespace RaymarchingToolkit
+{
+    public class MaterialSnippet
+    {
+    }
+}
